@@ -40,6 +40,15 @@ namespace moteurs.Tests
             return wRotor;
         }
 
+        /// <summary>Un pas de RotorAsync, courants nuls au départ ; renvoie la nouvelle vitesse du rotor.</summary>
+        static double PasAsync(formMoteurs fm, double thetaRotor, double wRotor, out double couple)
+        {
+            couple = 0;
+            List<double> courant = new List<double> { 0, 0, 0, 0, 0, 0 };
+            new classAsync(fm).RotorAsync(ref thetaRotor, 0, 2 * Math.PI, ref wRotor, ref courant, ref couple);
+            return wRotor;
+        }
+
         [Fact]
         public void RotorSync_ramene_alpha_entre_moins_pi_et_pi_et_le_lanceur_pousse_puis_lache()
         {
@@ -81,11 +90,8 @@ namespace moteurs.Tests
             foreach (double w in new[] { 1.0, -1.0 })
             {
                 Assert.Equal(w - Math.Sign(w) * a, PasSync(fm, 0, w, ref lanceur), 9);
-
-                double theta = 0, wRotor = w, couple = 0;
-                List<double> courant = new List<double> { 0, 0, 0, 0, 0, 0 };
-                new classAsync(fm).RotorAsync(ref theta, 0, 2 * Math.PI, ref wRotor, ref courant, ref couple);
-                Assert.Equal(w - Math.Sign(w) * a, wRotor, 9);
+                double couple;
+                Assert.Equal(w - Math.Sign(w) * a, PasAsync(fm, 0, w, out couple), 9);
             }
         }
 
@@ -96,9 +102,8 @@ namespace moteurs.Tests
             fm.nombreBobines = 3;
             foreach (double w in new[] { 3.0, 9.0 })
             {
-                double theta = 0.3, wRotor = w, couple = 0;
-                List<double> courant = new List<double> { 0, 0, 0, 0, 0, 0 };
-                new classAsync(fm).RotorAsync(ref theta, 0, 2 * Math.PI, ref wRotor, ref courant, ref couple);
+                double couple;
+                PasAsync(fm, 0.3, w, out couple);
                 Assert.Equal(Math.Sign(2 * Math.PI - w), Math.Sign(couple));
             }
         }
