@@ -121,6 +121,8 @@ namespace moteurs
             Graphics gr = Graphics.FromImage(bmp); // Dessin ds bmp
             dessinVue dV = new dessinVue(this);
             dV.vueBobines(ref gr, centreBobines, rayon, lv);
+            gr.Dispose();
+            if (pbVue.Image != null) pbVue.Image.Dispose();
             pbVue.Image = bmp;
         }
         private void formMoteurs_SizeChanged(object sender, EventArgs e)
@@ -249,12 +251,16 @@ namespace moteurs
                 champ.champ(ref bx, ref by, lv, f, t, bob1, bob2, bob3);
                 dV.dessinChamp(0, ref gr, centreBobines, rayon, bx, by, lv);
             }
+            gr.Dispose();
+            if (pbVue.Image != null) pbVue.Image.Dispose();
             pbVue.Image = bmp;
 
             // dessin graphe
             bmp = new Bitmap(lgx, lgy);
             gr = Graphics.FromImage(bmp); // Dessin ds bmp
             dV.courants(ref gr, lgx, lgy, f, t, bob1, bob2, bob3);
+            gr.Dispose();
+            if (pbGraph.Image != null) pbGraph.Image.Dispose();
             pbGraph.Image = bmp;
         }
         private void champTotal() // le champ résultant
@@ -325,12 +331,16 @@ namespace moteurs
             RotationRotorSync(ref gr, ref thetaRotor);
             dV.rotorSync(ref gr, lv, thetaRotor);
 
+            gr.Dispose();
+            if (pbVue.Image != null) pbVue.Image.Dispose();
             pbVue.Image = bmp;
 
             // dessin graphe
             bmp = new Bitmap(lgx, lgy);
             gr = Graphics.FromImage(bmp); // Dessin ds bmp
             dV.graphCoupleAlpha(ref gr, lgx, lgy);
+            gr.Dispose();
+            if (pbGraph.Image != null) pbGraph.Image.Dispose();
             pbGraph.Image = bmp;
         }
 
@@ -384,12 +394,16 @@ namespace moteurs
             // drawing uses the current up-down value.
             nombreBobines = Convert.ToInt32(udNombre.Value);
             dV.rotorAsync(ref gr, lv, thetaRotor);
+            gr.Dispose();
+            if (pbVue.Image != null) pbVue.Image.Dispose();
             pbVue.Image = bmp;
 
             // dessin graphe
             bmp = new Bitmap(lgx, lgy);
             gr = Graphics.FromImage(bmp); // Dessin ds bmp
             dV.graphCoupleOmega(ref gr, lgx, lgy, wRotor, c);
+            gr.Dispose();
+            if (pbGraph.Image != null) pbGraph.Image.Dispose();
             pbGraph.Image = bmp;
 
         }

@@ -46,7 +46,7 @@ namespace moteurs.Tests
         public void Champ_tournant_dessine_le_champ_des_bobines_cochees_et_leur_resultante()
         {
             formMoteurs fm = Ouvre();
-            Image bobines = fm.pbVue.Image;
+            Image bobines = new Bitmap(fm.pbVue.Image);
             fm.rbChamp.Checked = true;
             fm.cb1.Checked = true;
             fm.cb3.Checked = true;
@@ -68,6 +68,7 @@ namespace moteurs.Tests
 
             fm.cb2.Checked = true;
             Tops(fm, 1);
+            Assert.True(Liberee(vue) && Liberee(courbes));
             Assert.True(Pixels(fm.pbVue.Image, Color.Lime) > Pixels(bobines, Color.Lime));
             Assert.True(Pixels(Champ<PictureBox>(fm, "pbGraph").Image, Color.Lime) > 0);
         }
@@ -129,7 +130,11 @@ namespace moteurs.Tests
             Assert.Equal(w, double.Parse(fm.edOmega.Text), 1);
             Assert.Equal(w / 2 / Math.PI, double.Parse(fm.edVitesse.Text), 1);
             Assert.Equal(3, fm.nombreBobines);
-            Assert.True(Pixels(Champ<PictureBox>(fm, "pbGraph").Image, Color.Turquoise) > 0);
+            Image graphe = Champ<PictureBox>(fm, "pbGraph").Image;
+            Assert.True(Pixels(graphe, Color.Turquoise) > 0);
+            Image vue = fm.pbVue.Image;
+            Tops(fm, 1);
+            Assert.True(Liberee(vue) && Liberee(graphe));
 
             fm.udTau.Value = 200;
             Assert.Equal(15, fm.resistance, 9);

@@ -58,6 +58,13 @@ namespace moteurs.Tests
             return n;
         }
 
+        /// <summary>Vrai si l'image a été libérée (Dispose).</summary>
+        public static bool Liberee(Image image)
+        {
+            try { return image.Width < 0; }
+            catch (ArgumentException) { return true; }
+        }
+
         /// <summary>
         /// Lance clic, qui ouvre une boîte de dialogue, et appuie sur "Save", "Open" puis "OK"
         /// dans chaque boîte qui s'ouvre par-dessus.
