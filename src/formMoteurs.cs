@@ -70,6 +70,8 @@ namespace moteurs
         private void changeTaille()
         {
             int l2, l3, lv4;
+            // A minimized window leaves no room for the view, so lv keeps its last size.
+            if (WindowState == FormWindowState.Minimized) return;
             l2 = Size.Width / 2;
             l3 = Size.Height - panCom.Height - 70;
             // The view is square, so it takes the smaller of half the width and the height left
