@@ -363,9 +363,8 @@ namespace moteurs
             int Ox = lgx / 2; // origine des absisses
             int lt = lgx / 40; //longueur flèches
             int xt2 = lgy / 60; // largeur flèches
-            // Peak torque of the synchronous machine, MoMa·Bo, cast to int. If the product is
-            // below 1, Cmax is 0 and the division in kc has a zero denominator.
-            int Cmax = (int)(parent.MoMa * parent.Bo);
+            // Peak torque of the synchronous machine, MoMa·Bo.
+            double Cmax = parent.MoMa * parent.Bo;
 
             double kx = lgx / 400.0; // contante x pour le tracé 
             double kc = ((float)Oy / (float)Cmax) * 0.8; // coeff de conversion pour le tracé des ordonnées
@@ -402,7 +401,7 @@ namespace moteurs
             gr.DrawString("- 180°", fnt2, blue, Ox - (int)(180.0 * kx) - lt, Oy + xt2);
             gr.DrawString("- 90°", fnt2, blue, Ox - (int)(90.0 * kx) - lt, Oy + xt2);
             gr.DrawString(" 90°", fnt2, blue, Ox + (int)(90.0*kx) - lt, Oy + xt2); 
-            string su = Cmax.ToString();
+            string su = (Math.Truncate(Cmax * 10) / 10).ToString(); // une décimale, comme graphCoupleOmega
             gr.DrawString(su + " N.m", fnt3, blue, Ox + 3 * xt2, 20);
             gr.DrawLine(penAxe, Ox-xt2, Oy - (int)(Cmax * kc), Ox + xt2, Oy - (int)(Cmax * kc));
             //tracé des curseurs

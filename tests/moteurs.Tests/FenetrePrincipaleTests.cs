@@ -108,6 +108,16 @@ namespace moteurs.Tests
             double enCharge = Moyenne(fm);
             Assert.Equal(3, fm.charge);
             Assert.True(enCharge < aVide - 0.3);
+
+            // Un couple maximal M·B sous 1 N.m garde sa courbe, qui monte à 0,8 de la demi-hauteur.
+            Image vue = fm.pbVue.Image, graphe = Champ<PictureBox>(fm, "pbGraph").Image;
+            fm.MoMa = 0.5;
+            Tops(fm, 1);
+            Assert.True(Liberee(vue) && Liberee(graphe));
+            Bitmap courbe = (Bitmap)Champ<PictureBox>(fm, "pbGraph").Image;
+            int haut = Enumerable.Range(0, courbe.Height).First(y => Enumerable.Range(0, courbe.Width).Any(x => courbe.GetPixel(x, y).ToArgb() == Color.Turquoise.ToArgb()));
+            int sommet = courbe.Height / 2 - (int)(0.8 * (courbe.Height / 2));
+            Assert.InRange(haut, sommet - 3, sommet + 3);
         }
 
         static double Moyenne(formMoteurs fm)
