@@ -95,6 +95,7 @@ namespace moteurs
             this.Name = "formAide";
             this.Text = "aide";
             this.Shown += new System.EventHandler(this.formAide_Shown);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.button1_Click);
             this.Resize += new System.EventHandler(this.formAide_Resize);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -104,7 +105,7 @@ namespace moteurs
 
 		/// <summary>
 		/// Undoes formAide_Shown: re-enables the five panels of the main form, then hides the form
-		/// instead of closing it, so it can be shown again.
+		/// instead of closing it, so it can be shown again. The close box runs it too.
 		/// </summary>
 		private void button1_Click(object sender, System.EventArgs e)
 		{

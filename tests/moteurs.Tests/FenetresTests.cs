@@ -47,6 +47,11 @@ namespace moteurs.Tests
                 Assert.False(aide.Visible);
                 Assert.True(fm.panCom.Enabled && fm.panComAsync.Enabled && fm.panComSync.Enabled && fm.panFreq.Enabled && fm.panPhase.Enabled);
             }
+
+            // La case de fermeture de la fenêtre débloque aussi les commandes.
+            Aide(fm, out aide);
+            aide.Close();
+            Assert.True(fm.panCom.Enabled && fm.panComAsync.Enabled && fm.panComSync.Enabled && fm.panFreq.Enabled && fm.panPhase.Enabled);
         }
 
         [Fact]
