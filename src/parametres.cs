@@ -293,12 +293,15 @@ public class parametres : Form
 		pathStringD = Path.Combine(enregistrement.InitialDirectory, "Moteurs Parametres");
 		string chem = "parametres.mot";
 		string pathStringF = Path.Combine(pathStringD, chem);
+		enregistrement.FileName=pathStringF; // fichier proposé
 		
 		// Displays the SaveFileDialog
       DialogResult result = enregistrement.ShowDialog();
       
       if (result == DialogResult.OK)
       {
+        	pathStringF = enregistrement.FileName; // fichier choisi
+        	pathStringD = Path.GetDirectoryName(pathStringF);
         	if (!Directory.Exists(pathStringD))
 			{
          	// Try to create the directory.
@@ -343,7 +346,7 @@ public class parametres : Form
       {
       	List<string> paraM = new List<string>();
 		paraM.Clear();
-        string[] param = System.IO.File.ReadAllLines(pathStringF);
+        string[] param = System.IO.File.ReadAllLines(lecture.FileName);
 		foreach (string line in param)
 		{
 			paraM.Add(line);

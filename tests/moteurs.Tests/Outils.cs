@@ -67,9 +67,9 @@ namespace moteurs.Tests
 
         /// <summary>
         /// Lance clic, qui ouvre une boîte de dialogue, et appuie sur "Save", "Open" puis "OK"
-        /// dans chaque boîte qui s'ouvre par-dessus.
+        /// dans chaque boîte qui s'ouvre par-dessus, après y avoir tapé nom comme nom de fichier.
         /// </summary>
-        public static void Repond(Action clic)
+        public static void Repond(Action clic, string nom = null)
         {
             HashSet<Form> faites = new HashSet<Form>();
             Timer minuterie = new Timer { Interval = 100 };
@@ -77,6 +77,8 @@ namespace moteurs.Tests
             {
                 Form dessus = Application.OpenForms.Cast<Form>().LastOrDefault();
                 if (dessus == null || !faites.Add(dessus)) return;
+                foreach (ComboBox fichier in dessus.Controls.OfType<ComboBox>().Where(c => nom != null && c.DropDownStyle == ComboBoxStyle.DropDown))
+                    fichier.Text = nom;
                 Button bouton = Boutons(dessus).FirstOrDefault(b => b.Text == "Save" || b.Text == "Open" || b.Text == "OK");
                 if (bouton != null) dessus.BeginInvoke((Action)bouton.PerformClick);
             };

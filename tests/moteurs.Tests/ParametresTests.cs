@@ -113,6 +113,13 @@ namespace moteurs.Tests
             double[] attendues = { 1.5, 4000, 25, 25, 2, 0.5, 0.25, 6 };
             Assert.Equal(8, lignes.Length);
             for (int i = 0; i < 8; i++) Assert.Equal(attendues[i], double.Parse(lignes[i]), 4);
+
+            // Un autre nom choisi dans la boîte : le fichier est écrit là, le premier ne change pas.
+            fm.inertie = 2;
+            string autre = Path.Combine(Environment.CurrentDirectory, "autre.mot");
+            Repond(Champ<Button>(para, "btnEnregistre").PerformClick, autre);
+            Assert.Equal(2, double.Parse(File.ReadAllLines(autre)[0]));
+            Assert.Equal(1.5, double.Parse(File.ReadAllLines(fichier)[0]));
         }
 
         [Fact]
@@ -138,6 +145,14 @@ namespace moteurs.Tests
             Assert.Equal(0.25, fm.visco);
             Assert.Equal(6, fm.MoMa);
             Assert.Equal(5, fm.NSB, 5);
+
+            // Un autre fichier choisi dans la boîte est celui qui est lu.
+            lignes[0] = 2.5.ToString();
+            string autre = Path.Combine(Environment.CurrentDirectory, "autre.mot");
+            File.WriteAllLines(autre, lignes);
+            Repond(Champ<Button>(para, "btnLire").PerformClick, autre);
+            Assert.Equal(lignes[0], Champ<TextBox>(para, "edInertie").Text);
+            Assert.Equal(2.5, fm.inertie);
         }
     }
 }
