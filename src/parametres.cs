@@ -99,6 +99,16 @@ public class parametres : Form
 		else { possible=false; }    
 	}
 	
+	/// <summary>
+	/// Vrai si tau = L/R en ms, tronqué, tient entre le minimum et le maximum d'udTau ; sinon la
+	/// nouvelle valeur de L ou de R est ignorée.
+	/// </summary>
+	bool tauPossible(double inductance,double resistance)
+	{
+		int tau=(int)(inductance/resistance*1000);
+		return tau>=parent.udTau.Minimum && tau<=parent.udTau.Maximum;
+	}
+	
 	// signaux du desk
 		
 	void edInertie_TextChanged_1(object sender, EventArgs e)
@@ -199,7 +209,7 @@ public class parametres : Form
 		numeric(edR.Text,ref valeur,ref possible);
 		if (possible)
 				{
-		  if (valeur>0)  {parent.resistance=valeur;
+		  if (valeur>0 && tauPossible(parent.inductance,valeur))  {parent.resistance=valeur;
 			// Tau is L/R in milliseconds, truncated to an integer. With L=3 H and R=20 Ω it is
 			// 150.
 			parent.udTau.Value=((int)(parent.inductance/valeur*1000)); // tau est un entier
@@ -224,7 +234,7 @@ public class parametres : Form
 		numeric(edL.Text,ref valeur,ref possible);
 		if (possible)
 				{
-		  if (valeur>0)  {parent.inductance=valeur;
+		  if (valeur>0 && tauPossible(valeur,parent.resistance))  {parent.inductance=valeur;
 			parent.udTau.Value=((int)(valeur/parent.resistance*1000)); // tau est un entier
 			// remise a jour du texte d'affichage
 			double v=Math.Truncate((double)(valeur*10))/10;

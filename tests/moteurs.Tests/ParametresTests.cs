@@ -84,7 +84,10 @@ namespace moteurs.Tests
             Tape(para, "edMoMa", "0");
             Tape(para, "edR", "-5");
             Tape(para, "edN", "-1");
+            Tape(para, "edL", "0.1"); // tau de 5 ms, sous le minimum d'udTau
+            Tape(para, "edR", "0.5"); // tau de 6000 ms, au-dessus de son maximum
             Assert.Equal(8, fm.MoMa);
+            Assert.Equal(3, fm.inductance);
             Assert.Equal(20, fm.resistance, 9);
             Assert.Equal(150, fm.udTau.Value);
             Assert.Equal(5000, fm.N);
