@@ -17,9 +17,7 @@ namespace moteurs
         {
             // tracé des 2 axes de phases restantes
             Pen penAxe = new Pen(Color.Aqua, 1);
-            // This axis ends at x = lv, not at Ox + lv, so it only matches the other axes when Ox
-            // is 0.
-            gr.DrawLine(penAxe, Ox, Oy, lv, Oy);
+            gr.DrawLine(penAxe, Ox, Oy, Ox + lv, Oy);
             // Phase axes at 0, 120° and 240°. Sin is subtracted because screen y grows downward.
             gr.DrawLine(penAxe, Ox, Oy, Ox + (int)(lv * Math.Cos(2.0 * pi / 3.0)), Oy - (int)(lv * Math.Sin(2.0 * pi / 3.0)));
             gr.DrawLine(penAxe, Ox, Oy, Ox + (int)(lv * Math.Cos(4.0 * pi / 3.0)), Oy - (int)(lv * Math.Sin(4.0 * pi / 3.0)));
@@ -91,6 +89,7 @@ namespace moteurs
 
                 gr.DrawLine(bw, x1, y1, x3, y3);
             }
+            br.Dispose(); bob.Dispose(); pen2.Dispose(); pen3.Dispose();
         }
         public void rotorSync(ref Graphics gr, int lv, double theta)
         {
@@ -346,6 +345,7 @@ namespace moteurs
                 gr.FillEllipse(red, xr, yrB, xcarre, xcarre);
             if (b3)
                 gr.FillEllipse(red, xr, yrC, xcarre, xcarre);
+            penA.Dispose(); penB.Dispose(); penC.Dispose(); penAxe.Dispose(); penGrille.Dispose(); red.Dispose(); fnt.Dispose(); blue.Dispose();
         }
         public void graphCoupleAlpha(ref Graphics gr, int lgx, int lgy)
         {
@@ -424,6 +424,7 @@ namespace moteurs
             // ajout frottements
             yk += (int)((parent.visco * wo) * kc);
             gr.DrawLine(pencoulisement, lt, Oy - yk, Ox + xt2, Oy - yk);
+            penAxe.Dispose(); penGraph.Dispose(); pencharge.Dispose(); pencoulisement.Dispose(); red.Dispose(); fnt1.Dispose(); fnt2.Dispose(); fnt3.Dispose(); blue.Dispose();
         }
         public void graphCoupleOmega(ref Graphics gr, int lgx, int lgy,double wRotor,double coupleRotor)
         {
@@ -521,6 +522,7 @@ namespace moteurs
             CCMax = Math.Truncate(CCMax * 10) / 10;
             string su = CCMax.ToString();
             gr.DrawString(su + " N.m", fnt3, blue, Ox - (int)(3.5 * lt), 20);
+            penAxe.Dispose(); penGraph.Dispose(); red.Dispose(); green.Dispose(); pencharge.Dispose(); pencoulisement.Dispose(); fnt2.Dispose(); fnt3.Dispose(); blue.Dispose();
         }
     }
 }

@@ -269,6 +269,8 @@ public class parametres : Form
 		parent.visco=visco;
 		parent.resistance=R;
 		parent.inductance=L;
+		parent.udTau.Value=((int)(L/R*1000)); // remet tau et labLR,
+		parent.resistance=R; // puis R, que udTau_ValueChanged recalcule depuis tau
 		this.Hide();
 	}
 	
