@@ -10,7 +10,7 @@ namespace moteurs
 	internal class classAsync
 	{
 		formMoteurs parent;
-		double pi = 3.1415926535897932384626433832795;
+		double pi = Math.PI;
 
 		public classAsync(formMoteurs fm)
 		{ 

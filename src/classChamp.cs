@@ -7,7 +7,7 @@ namespace moteurs
 	/// </summary>
 	internal class classChamp
 	{
-		private double pi = 3.1415926535897932384626433832795;
+		private double pi = Math.PI;
 		public classChamp()
 		{
 		}
@@ -20,13 +20,11 @@ namespace moteurs
 		{
 			double BM;
 			double Om;
-			Int32 nn;
 
 			// lv/10 is integer division, so lv 25 gives BM 2.
 			BM = lv/ 10;
 			Om = 2.0 * pi * fr;
-			nn=n;
-			switch (nn) 
+			switch (n) 
 			{
 				case 1:
 					Bx = BM * Math.Cos(Om*t );

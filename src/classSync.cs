@@ -11,7 +11,7 @@ namespace moteurs
 	internal class classSync
 	{
 		formMoteurs parent;
-		double pi = 3.1415926535897932384626433832795;
+		double pi = Math.PI;
 
 		public classSync(formMoteurs fm)
 		{ 
