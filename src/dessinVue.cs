@@ -387,7 +387,7 @@ namespace moteurs
                 // Oy + sin(angle) puts positive angles below the axis, the opposite of the usual
                 // screen sign. The marker on the same curve uses the same sign, so they stay
                 // aligned.
-                int yc = Oy + (int)(Cmax * Math.Sin(((float)i) * Math.PI / 180.0) * kc);
+                int yc = Oy + (int)(Cmax * Math.Sin(i * Math.PI / 180.0) * kc);
                 gr.DrawLine(penGraph, xp, yp, xc, yc);
                 yp = yc;
                 xp = xc;

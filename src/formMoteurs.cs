@@ -69,7 +69,7 @@ namespace moteurs
 
         private void changeTaille()
         {
-            int l2, l3, lv4;
+            int l2, l3;
             // A minimized window leaves no room for the view, so lv keeps its last size.
             if (WindowState == FormWindowState.Minimized) return;
             l2 = Size.Width / 2;

@@ -216,7 +216,7 @@ public class parametres : Form
 			// remise a jour du texte d'affichage
 			double v;
 			// One decimal shown, truncated rather than rounded: 20.37 is shown as 20.3.
-			v=Math.Truncate((double)(valeur*10))/10;
+			v=Math.Truncate(valeur*10)/10;
 			string R = v.ToString();
 			parent.labLR.Text="L= "+parent.inductance+"H"+"     R= "+R;
 			// labels dependant
@@ -237,9 +237,9 @@ public class parametres : Form
 		  if (valeur>0 && tauPossible(valeur,parent.resistance))  {parent.inductance=valeur;
 			parent.udTau.Value=((int)(valeur/parent.resistance*1000)); // tau est un entier
 			// remise a jour du texte d'affichage
-			double v=Math.Truncate((double)(valeur*10))/10;
+			double v=Math.Truncate(valeur*10)/10;
 			string L = v.ToString();
-			double vol=Math.Truncate((double)(parent.resistance*10))/10;
+			double vol=Math.Truncate(parent.resistance*10)/10;
 			string R = vol.ToString();
 			parent.labLR.Text="L= "+L+"H"+"   R= "+R;
 			parent.labOhm.Left=parent.labLR.Left+parent.labLR.Width;
@@ -345,8 +345,6 @@ public class parametres : Form
 	{
 		lecture.InitialDirectory=Environment.CurrentDirectory;
 		pathStringD = Path.Combine(lecture.InitialDirectory, "Moteurs Parametres");
-		string chem = "parametres.mot";
-		string pathStringF = Path.Combine(pathStringD, chem);
 		
 		lecture.InitialDirectory=pathStringD;
 		
@@ -356,13 +354,7 @@ public class parametres : Form
       
       if (result == DialogResult.OK)
       {
-      	List<string> paraM = new List<string>();
-		paraM.Clear();
         string[] param = System.IO.File.ReadAllLines(lecture.FileName);
-		foreach (string line in param)
-		{
-			paraM.Add(line);
-		}
 		// Expects at least eight lines in the save order. Each assignment goes through the box's
 		// handler, so unparsable lines revert to the snapshot and zero or negative values are
 		// ignored.
