@@ -56,19 +56,19 @@ namespace moteurs
 		public void RotorAsync(ref double thetaR,double thetaB,double wB,ref double wRotor, ref List<double> courant, ref double gamma)
 		{
 			int nb = parent.nombreBobines;
-			double db,visco,inertie, charge;
+			double pasTemp,visco,inertie, charge;
 			
 			// valeurs des constantes particularisées
-			db = parent.pas;
+			pasTemp = parent.pas;
 			visco = parent.visco;
 			inertie = parent.inertie;
 			charge = parent.charge;
 
 			// simulation numérique
 			int n = 10;
-			double ds = db/n;
+			double ds = pasTemp/n;
 			double couple = 0.0;
-			double x = 0.0;
+			double coupleResultant = 0.0;
 			// The step is split into 10 substeps; thetaB is advanced only locally, the caller's
 			// value is unchanged.
 			for (int i=0; i < n; i++)
@@ -80,17 +80,17 @@ namespace moteurs
 				coupleMoteur(nb,thetaR,thetaB,w,ref courant,ref couple,ds);
 				if (wRotor >0)
 				{
-					x = couple - charge - visco * wRotor;
+					coupleResultant = couple - charge - visco * wRotor;
 				}
 				else
 				{ 
-					x = couple + charge - visco * wRotor;
+					coupleResultant = couple + charge - visco * wRotor;
 				}
 				
 				thetaR = thetaR + ds*wRotor  				// position rotor
-					+ x * ds*ds/2.0/inertie;
+					+ coupleResultant * ds*ds/2.0/inertie;
 				thetaB = thetaB + wB*ds;
-				wRotor = wRotor + x/inertie *ds;
+				wRotor = wRotor + coupleResultant/inertie *ds;
 			}
 			// Reports the torque from the last substep only.
 			gamma = couple;

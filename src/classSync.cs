@@ -53,16 +53,16 @@ namespace moteurs
 			if (alpha >   pi) alpha = alpha - 2.0 * pi;
 
 			double gamma = -MoMa * Bo * Math.Sin(alpha);
-			double bb =0.0;
+			double coupleResultant =0.0;
 
 			// The load always opposes the direction of rotation.
 			if (wRotor >0)
 			{
-				bb = gamma - charge - visco * wRotor;
+				coupleResultant = gamma - charge - visco * wRotor;
 			}
 			else
 			{ 
-				bb = gamma + charge - visco * wRotor;
+				coupleResultant = gamma + charge - visco * wRotor;
 			}
 
 			// A zero field speed wB makes this ratio infinite or NaN.
@@ -72,26 +72,26 @@ namespace moteurs
 			// strictly between -180 and 0. int.Parse throws if edAlpha is not an integer.
 			if (lanceur  && wRotor < 1.02 * wB)
 			{
-				bb = MoMa*Bo * 0.5;
-				int a1 = int.Parse(parent.edAlpha.Text);
-				bool a2 = false;
-				if (a1 < 0 && a1 > -180)
+				coupleResultant = MoMa*Bo * 0.5;
+				int angle = int.Parse(parent.edAlpha.Text);
+				bool angleNegatif = false;
+				if (angle < 0 && angle > -180)
 				{
-					a2 = true;
+					angleNegatif = true;
 				}
 
 				if (Math.Abs(asynch) < 0.02)
 				{
-					if (a2)
+					if (angleNegatif)
 					{
-						bb = MoMa*Bo;
+						coupleResultant = MoMa*Bo;
 					}
 					else
 					{ 
-						bb = -MoMa*Bo;
+						coupleResultant = -MoMa*Bo;
 					}
 
-					if (a1 < 0 && a1 > - 180)
+					if (angle < 0 && angle > - 180)
 					{
 						lanceur = false;
 						parent.btnLanceur.ForeColor = Color.Black;
@@ -102,8 +102,8 @@ namespace moteurs
 			// Constant-acceleration step using the old speed, so it must come before the speed
 			// update.
 			thetaRotor = thetaRotor + pasTemp*wRotor +
-				bb * pasTemp * pasTemp/2.0/inertie;
-			wRotor = wRotor + bb * pasTemp /inertie;
+				coupleResultant * pasTemp * pasTemp/2.0/inertie;
+			wRotor = wRotor + coupleResultant * pasTemp /inertie;
 		}
 	}
 }
