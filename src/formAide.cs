@@ -6,7 +6,7 @@ using System.Resources;
 namespace moteurs
 {
 	/// <summary>
-	/// Description résumée de formHelp.
+	/// Description résumée de formAide.
 	/// </summary>
 	public class formAide : System.Windows.Forms.Form
 	{
