@@ -123,9 +123,14 @@ namespace moteurs
             Graphics gr = Graphics.FromImage(bmp); // Dessin ds bmp
             dessinVue dV = new dessinVue(this);
             dV.vueBobines(ref gr, centreBobines, rayon, lv);
+            remplaceImage(pbVue, bmp, gr);
+        }
+        // Montre bmp dans pb, après avoir libéré le dessin gr et l'image précédente.
+        private void remplaceImage(PictureBox pb, Bitmap bmp, Graphics gr)
+        {
             gr.Dispose();
-            if (pbVue.Image != null) pbVue.Image.Dispose();
-            pbVue.Image = bmp;
+            if (pb.Image != null) pb.Image.Dispose();
+            pb.Image = bmp;
         }
         private void formMoteurs_SizeChanged(object sender, EventArgs e)
         {
@@ -253,17 +258,13 @@ namespace moteurs
                 champ.champ(ref bx, ref by, lv, f, t, bob1, bob2, bob3);
                 dV.dessinChamp(0, ref gr, centreBobines, rayon, bx, by, lv);
             }
-            gr.Dispose();
-            if (pbVue.Image != null) pbVue.Image.Dispose();
-            pbVue.Image = bmp;
+            remplaceImage(pbVue, bmp, gr);
 
             // dessin graphe
             bmp = new Bitmap(lgx, lgy);
             gr = Graphics.FromImage(bmp); // Dessin ds bmp
             dV.courants(ref gr, lgx, lgy, f, t, bob1, bob2, bob3);
-            gr.Dispose();
-            if (pbGraph.Image != null) pbGraph.Image.Dispose();
-            pbGraph.Image = bmp;
+            remplaceImage(pbGraph, bmp, gr);
         }
         private void champTotal() // le champ résultant
         {
@@ -333,17 +334,13 @@ namespace moteurs
             RotationRotorSync(ref gr, ref thetaRotor);
             dV.rotorSync(ref gr, lv, thetaRotor);
 
-            gr.Dispose();
-            if (pbVue.Image != null) pbVue.Image.Dispose();
-            pbVue.Image = bmp;
+            remplaceImage(pbVue, bmp, gr);
 
             // dessin graphe
             bmp = new Bitmap(lgx, lgy);
             gr = Graphics.FromImage(bmp); // Dessin ds bmp
             dV.graphCoupleAlpha(ref gr, lgx, lgy);
-            gr.Dispose();
-            if (pbGraph.Image != null) pbGraph.Image.Dispose();
-            pbGraph.Image = bmp;
+            remplaceImage(pbGraph, bmp, gr);
         }
 
         private void RotationRotorAsync(ref Graphics gr, ref double thetaRotor, ref double thetaAnt, ref double W, ref double couple) //rotor en rotation
@@ -396,17 +393,13 @@ namespace moteurs
             // drawing uses the current up-down value.
             nombreBobines = Convert.ToInt32(udNombre.Value);
             dV.rotorAsync(ref gr, lv, thetaRotor);
-            gr.Dispose();
-            if (pbVue.Image != null) pbVue.Image.Dispose();
-            pbVue.Image = bmp;
+            remplaceImage(pbVue, bmp, gr);
 
             // dessin graphe
             bmp = new Bitmap(lgx, lgy);
             gr = Graphics.FromImage(bmp); // Dessin ds bmp
             dV.graphCoupleOmega(ref gr, lgx, lgy, wRotor, c);
-            gr.Dispose();
-            if (pbGraph.Image != null) pbGraph.Image.Dispose();
-            pbGraph.Image = bmp;
+            remplaceImage(pbGraph, bmp, gr);
 
         }
 
